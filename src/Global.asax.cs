@@ -22,5 +22,11 @@ namespace MenuBindToSiteMap
             SiteMapManager.SiteMaps.Register<XmlSiteMap>("web-de", sitemap => sitemap.LoadFrom("/SiteMaps/Web-DE.sitemap"));
             SiteMapManager.SiteMaps.Register<XmlSiteMap>("web-es", sitemap => sitemap.LoadFrom("/SiteMaps/Web-ES.sitemap"));
         }
+
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute("Default", "{controller}/{action}/{id}",
+                new { controller = "Admin", action = "Index", id = UrlParameter.Optional });
+        }
     }
 }

@@ -1,0 +1,10 @@
+namespace MenuBindToSiteMap.Controllers.Attributes
+{
+    public class AuthAdminAttribute : AuthUserAttribute
+    {
+        public AuthAdminAttribute()
+        {
+            Roles = "admin2";
+        }
+    }
+}
